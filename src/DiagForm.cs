@@ -68,7 +68,7 @@ namespace SolveRen
             this.WindowState = FormWindowState.Normal;
 
             // Setup recheck timer
-            setupTWRecheck();
+            setupTWRecheck(this.helpBtn);
 
             // Runs after the recheck timer is set up, so the help button's status is set once
             // immediately rather than waiting for the first timer tick.

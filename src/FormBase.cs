@@ -13,6 +13,7 @@ namespace SolveRen
     {
         System.Windows.Forms.Timer recheckTimer = new System.Windows.Forms.Timer();
         private TWCheck twCheck;
+        private PictureBox helpBtn;
 
         public FormBase() : base() { }
 
@@ -41,17 +42,21 @@ namespace SolveRen
             }
         }
 
-        protected void setupTWRecheck()
+        protected void setupTWRecheck(PictureBox helpBtn)
         {
+            this.helpBtn = helpBtn;
             recheckTimer.Interval = 300 * 1000; // interval is 5 minutes, value is 300000
             recheckTimer.Tick += new EventHandler(recheckTimer_Tick);
             recheckTimer.Start();
+            recheckTimer_Tick(recheckTimer, EventArgs.Empty);
         }
 
         private void recheckTimer_Tick(object sender, EventArgs e)
         {
             AsyncOperation am = AsyncOperationManager.CreateOperation(null);
             twCheck = new TWCheck(am);
+            twCheck.TWCheckDone += delegate { doSetTWStatus(helpBtn); };
+            if (twCheck.IsDone) doSetTWStatus(helpBtn); // ended before it had a handler
         }
 
         protected void doSetTWStatus(PictureBox helpBtn)

@@ -119,6 +119,7 @@ namespace SolveRen
 
             // code added here for signaling the asynchronous operation has completed
             IsDone = true;
+            if (this.versionCheckDoneHandler == null) return; // no handler yet: IsDone is there to be polled
             asyncOp.Post(this.versionCheckDoneHandler, currentState);
         }
 
