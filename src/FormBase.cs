@@ -75,7 +75,7 @@ namespace SolveRen
             if (!Security.checkSecurity())
             {
                 MessageBox.Show("Va rugam să introduceţi CD-ul si sa reporniti aplicatia.", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Close();
+                BeginInvoke(new MethodInvoker(Close));
             }
         }
     }

@@ -52,7 +52,7 @@ namespace SolveRen.Tests
         }
 
         [Theory]
-        [InlineData("space", false)]
+        [InlineData("Tab Tab space shift+Tab shift+Tab space", false)]
         [InlineData("Tab Tab space shift+Tab space", true)]
         public void OldDriverAfterACrash_AsksThroughDriverWarning(string keys, bool game)
         {
@@ -65,12 +65,14 @@ namespace SolveRen.Tests
                 Assert.True(Launcher.WaitForWindow("Atentie"));
                 Launcher.Press(keys);
                 Assert.Equal(!game, Launcher.WaitForWindow(Launcher.LimitedWindow, game ? 3 : 20));
-                if (game)
+                if (!game)
                 {
-                    Assert.True(launcher.Exited());
-                    Assert.NotNull(launcher.GameLog);
-                    Assert.Equal(0, launcher.Get("DefaultDriverAnswer"));
+                    Assert.True(Launcher.WaitForWindow("Eroare"));
+                    Launcher.Press("Return");
                 }
+                Assert.True(launcher.Exited());
+                Assert.Equal(game, launcher.GameLog != null);
+                Assert.Equal(game ? 0 : 1, launcher.Get("DefaultDriverAnswer"));
             }
         }
 

@@ -110,6 +110,8 @@ namespace SolveRen.Tests
             return launcher.WaitForExit(30000);
         }
 
+        public int ExitCode { get { return launcher.ExitCode; } }
+
         /// <summary>Waits for a window of this title on the display; answers whether it came.</summary>
         public static bool WaitForWindow(string title, int seconds = 20)
         {

@@ -55,6 +55,7 @@ namespace SolveRen.Tests
                 Assert.True(Launcher.WaitForWindow("Eroare"));
                 Launcher.Press("Return");
                 Assert.True(launcher.Exited());
+                Assert.Equal(0, launcher.ExitCode);
             }
         }
 

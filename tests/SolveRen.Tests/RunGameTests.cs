@@ -56,6 +56,10 @@ namespace SolveRen.Tests
                 Assert.True(Launcher.WaitForWindow("Eroare"));
                 Launcher.Press("Return");
                 Assert.True(Launcher.WaitForWindow(Launcher.LimitedWindow));
+                Assert.True(Launcher.WaitForWindow("Eroare"));
+                Launcher.Press("Return");
+                Assert.True(launcher.Exited());
+                Assert.Equal(2, launcher.Get("CrashCount"));
             }
         }
 
