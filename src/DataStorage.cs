@@ -7,12 +7,12 @@ namespace SolveRen
     {
         public static bool getCrashFlag()
         {
-            int crashflag = (int)Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX\\" + InfoHolder.productName, "CrashFlag", 0);
+            int crashflag = (int)(Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX\\" + InfoHolder.productName, "CrashFlag", 0) ?? 0);
             return crashflag == 1;
         }
 
         public static int getConsecutiveCrashCount() {
-            int count = (int)Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX\\" + InfoHolder.productName, "CrashCount", 0);
+            int count = (int)(Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX\\" + InfoHolder.productName, "CrashCount", 0) ?? 0);
             return count;
         }
 
@@ -34,7 +34,7 @@ namespace SolveRen
 
         public static bool getCanAsk()
         {
-            int value = (int) Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX\\" + InfoHolder.productName, "CanAskForUpdate", 1);
+            int value = (int) (Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX\\" + InfoHolder.productName, "CanAskForUpdate", 1) ?? 1);
             return value == 1;
         }
 
@@ -57,12 +57,12 @@ namespace SolveRen
 
         public static bool getNoGPUCheck()
         {
-            return ((int) Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX", "no-gpu-check", 0) == 1);
+            return ((int) (Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX", "no-gpu-check", 0) ?? 0) == 1);
         }
 
         public static string getDefaultDownloadFolder()
         {
-            return (string)Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX", "LauncherDownloadFolder", System.IO.Path.GetTempPath());
+            return (string)Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX", "LauncherDownloadFolder", System.IO.Path.GetTempPath()) ?? System.IO.Path.GetTempPath();
         }
 
         public static string getUpdateFileName()
@@ -89,7 +89,7 @@ namespace SolveRen
 
         public static bool getShouldCheckDriverVersion()
         {
-            return ((int)Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX", "CheckDriverVersion", 1) == 1);
+            return ((int)(Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX", "CheckDriverVersion", 1) ?? 1) == 1);
         }
     }
 }

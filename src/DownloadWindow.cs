@@ -37,24 +37,31 @@ namespace SolveRen
             bool hasSpace = true;
             int downloadSize = 0;
             
-            using (WebResponse resp = req.GetResponse())
+            try
             {
-                long contentSize;
-
-                if (long.TryParse(resp.Headers.Get("Content-Length"), out contentSize))
+                using (WebResponse resp = req.GetResponse())
                 {
-                    DriveInfo drive = new DriveInfo(DataStorage.getDefaultDownloadFolder());
-                    double contentSizeMB = (double)(contentSize / 1024 / 1024);
-                    downloadSize = (int) Math.Round(contentSizeMB);
-                    if (drive.AvailableFreeSpace <= contentSize)
+                    long contentSize;
+
+                    if (long.TryParse(resp.Headers.Get("Content-Length"), out contentSize))
                     {
-                        hasSpace = false;
+                        DriveInfo drive = new DriveInfo(DataStorage.getDefaultDownloadFolder());
+                        double contentSizeMB = (double)(contentSize / 1024.0 / 1024);
+                        downloadSize = (int) Math.Round(contentSizeMB);
+                        if (drive.AvailableFreeSpace <= contentSize)
+                        {
+                            hasSpace = false;
+                        }
+                    }
+                    else
+                    {
+                        hadError = true;
                     }
                 }
-                else
-                {
-                    hadError = true;
-                }
+            }
+            catch (WebException)
+            {
+                hadError = true;
             }
 
             if (hadError)
@@ -79,6 +86,12 @@ namespace SolveRen
 
         void webClient_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                MessageBox.Show("A aparut o problema pe parcursul actualizarii produsului OBNORIX. Va rugam sa reporniti aplicatia.", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+                return;
+            }
             System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo(DataStorage.getDefaultDownloadFolder() + DataStorage.getUpdateFileName());
             psi.Verb = "runas";
             System.Diagnostics.Process.Start(psi);

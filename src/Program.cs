@@ -87,12 +87,12 @@ namespace SolveRen
                         {
                             if (prop.Name == "Caption")
                             {
-                                caption = prop.Value.ToString();
+                                caption = Convert.ToString(prop.Value);
                             }
                             if (prop.Name == "DriverDate")
                             {
-                                drvdate = prop.Value.ToString();
-                                if (!int.TryParse(drvdate.Substring(0, 4), out year))
+                                drvdate = Convert.ToString(prop.Value);
+                                if (drvdate.Length < 4 || !int.TryParse(drvdate.Substring(0, 4), out year))
                                 {
                                     year = 2099;
                                 }
@@ -174,6 +174,8 @@ namespace SolveRen
             }
 
             var proc = Process.Start(startInfo);
+            proc.BeginOutputReadLine(); // read what the game writes, or it blocks on a full pipe
+            proc.BeginErrorReadLine();
             proc.WaitForExit();
 
             bool sigkill_flag;

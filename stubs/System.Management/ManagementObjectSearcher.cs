@@ -1,7 +1,8 @@
 // Stand-in for WMI and the video card (System.Management), which Mono lacks: its
 // ManagementObjectSearcher.Get() throws NotImplementedException. Only what the launcher calls is here.
 // "SELECT * FROM <class>" is answered from the text file <class>.txt beside the program's exe,
-// one "Name=Value" a line, one object a file; with no file there are no objects.
+// one "Name=Value" a line, one object a file; with no file there are no objects. A "Name=" line
+// with no value is a property that has none (null), as WMI gives for a card that doesn't say.
 using System.Collections.Generic;
 using System.IO;
 
@@ -30,7 +31,8 @@ namespace System.Management
                 int separator = line.IndexOf('=');
                 if (separator > 0)
                 {
-                    properties.Add(new PropertyData(line.Substring(0, separator).Trim(), line.Substring(separator + 1).Trim()));
+                    string value = line.Substring(separator + 1).Trim();
+                    properties.Add(new PropertyData(line.Substring(0, separator).Trim(), value == "" ? null : value));
                 }
             }
             return new ManagementObject[] { new ManagementObject(properties.ToArray()) };

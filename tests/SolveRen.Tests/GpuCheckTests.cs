@@ -95,6 +95,22 @@ namespace SolveRen.Tests
         }
 
         [Theory]
+        [InlineData("NVIDIA GeForce 8600 GT", "")]
+        [InlineData("", "20120101000000.000000-000")]
+        public void CardNotSayingItsNameOrDriverDate_RunsTheGame(string caption, string driverDate)
+        {
+            using (Launcher launcher = WithCard(caption, driverDate))
+            {
+                launcher.Set("CrashFlag", 1);
+
+                launcher.Start();
+
+                Assert.True(launcher.Exited());
+                Assert.NotNull(launcher.GameLog);
+            }
+        }
+
+        [Theory]
         [InlineData(true)]
         [InlineData(false)]
         public void GpuCheck_IsSkippedByArgumentOrSetting(bool argument)

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -22,6 +23,23 @@ namespace SolveRen.Tests
                 Assert.Equal(0, launcher.Get("CrashCount"));
                 Assert.Equal(0, launcher.Get("CrashFlag"));
                 Assert.False(File.Exists(Path.Combine(launcher.Folder, "evaluare0.exe")));
+            }
+        }
+
+        [Fact]
+        public void GameWritingMoreThanAPipeHolds_EndsAndResetsTheCrashCount()
+        {
+            using (Launcher launcher = new Launcher())
+            {
+                launcher.Set("CrashCount", 1);
+                string game = Path.Combine(launcher.Folder, "CalatorieVacanta.exe");
+                File.WriteAllText(game, "#!/bin/sh\nhead -c 200000 /dev/zero\nhead -c 200000 /dev/zero >&2\n");
+                Process.Start("chmod", "+x \"" + game + "\"").WaitForExit();
+
+                launcher.Start("--no-gpu-check");
+
+                Assert.True(launcher.Exited());
+                Assert.Equal(0, launcher.Get("CrashCount"));
             }
         }
 

@@ -1,4 +1,8 @@
+using System;
 using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace SolveRen.Tests
@@ -22,6 +26,62 @@ namespace SolveRen.Tests
                 Assert.True(launcher.Exited());
                 Assert.Equal(File.ReadAllBytes(Path.Combine(launcher.Www, "updates.example", "uploads", "update", "evaluare0.exe")), File.ReadAllBytes(Path.Combine(launcher.Folder, "evaluare0.exe")));
                 Assert.Null(launcher.GameLog);
+            }
+        }
+
+        [Theory]
+        [InlineData("HEAD")]
+        [InlineData("GET")]
+        public void UpdateFailingOnTheServer_SaysSoAndEnds(string failingRequest)
+        {
+            using (Launcher launcher = new Launcher())
+            using (HttpListener server = new HttpListener())
+            {
+                server.Prefixes.Add("http://*:" + new Uri(launcher.Proxy).Port + "/");
+                server.Start();
+                new Thread(() => Answer(server, failingRequest)) { IsBackground = true }.Start();
+
+                launcher.Start("--no-gpu-check");
+
+                Assert.True(Launcher.WaitForWindow(Question));
+                Launcher.Press("Return");
+                Assert.True(Launcher.WaitForWindow("Eroare"));
+                Launcher.Press("Return");
+                Assert.True(launcher.Exited());
+                Assert.Null(launcher.GameLog);
+            }
+        }
+
+        /// <summary>A server with 0.0.0.2 on it whose update file answers 404 to the failing request.</summary>
+        static void Answer(HttpListener server, string failingRequest)
+        {
+            try
+            {
+                while (true)
+                {
+                    HttpListenerContext context = server.GetContext();
+                    using (HttpListenerResponse response = context.Response)
+                    {
+                        string path = context.Request.Url.AbsolutePath;
+                        if (path.EndsWith("/VERSIONS/evaluare0"))
+                        {
+                            byte[] version = Encoding.ASCII.GetBytes("0.0.0.2");
+                            response.OutputStream.Write(version, 0, version.Length);
+                        }
+                        else if (path.EndsWith("/evaluare0.exe") && context.Request.HttpMethod != failingRequest)
+                        {
+                            response.ContentLength64 = 1000;
+                        }
+                        else
+                        {
+                            response.StatusCode = 404;
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                // the listener is closed at the end of the test
             }
         }
 
