@@ -12,8 +12,7 @@ namespace SolveRen
         }
 
         public static int getConsecutiveCrashCount() {
-            int count = (int)(Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX\\" + InfoHolder.productName, "CrashCount", 0) ?? 0);
-            return count;
+            return (int)(Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Editura OBNORIX\\" + InfoHolder.productName, "CrashCount", 0) ?? 0);
         }
 
         public static void resetConsecutiveCrashCount()

@@ -46,7 +46,7 @@ namespace SolveRen
                     if (long.TryParse(resp.Headers.Get("Content-Length"), out contentSize))
                     {
                         DriveInfo drive = new DriveInfo(DataStorage.getDefaultDownloadFolder());
-                        double contentSizeMB = (double)(contentSize / 1024.0 / 1024);
+                        double contentSizeMB = contentSize / 1024.0 / 1024;
                         downloadSize = (int) Math.Round(contentSizeMB);
                         if (drive.AvailableFreeSpace <= contentSize)
                         {
