@@ -178,17 +178,17 @@ namespace SolveRen
             proc.BeginErrorReadLine();
             proc.WaitForExit();
 
-            bool sigkill_flag;
+            bool exitedNormally;
             if (startInfo.Arguments.Contains("-useForceClose"))
             {
-                sigkill_flag = ((proc.ExitCode == 0) || (proc.ExitCode == -1));
+                exitedNormally = ((proc.ExitCode == 0) || (proc.ExitCode == -1));
             }
             else
             {
-                sigkill_flag = (proc.ExitCode == 0);
+                exitedNormally = (proc.ExitCode == 0);
             }
 
-            if (!sigkill_flag)
+            if (!exitedNormally)
             {
                 DataStorage.increaseConsecutiveCrashCount();
                 if (DataStorage.getConsecutiveCrashCount() >= 2)

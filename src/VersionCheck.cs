@@ -141,9 +141,9 @@ namespace SolveRen
                     {
                         using (StreamReader sr = new StreamReader(response.GetResponseStream()))
                         {
-                            char[] x = new char[80];
-                            sr.Read(x, 0, x.Length);
-                            foreach (char c in x)
+                            char[] buffer = new char[80];
+                            sr.Read(buffer, 0, buffer.Length);
+                            foreach (char c in buffer)
                             {
                                 content += c;
                             }
