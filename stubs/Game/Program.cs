@@ -14,6 +14,7 @@ namespace Game
             {
                 if (args[i] == "-logFile")
                 {
+                    Directory.CreateDirectory(Path.GetDirectoryName(args[i + 1])); // a new user may have no local data folder yet
                     File.WriteAllText(args[i + 1], string.Join(" ", args));
                 }
                 if (args[i] == "-exitCode")

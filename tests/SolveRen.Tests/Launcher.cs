@@ -33,7 +33,6 @@ namespace SolveRen.Tests
             Home = Path.Combine(root, "home");
             Www = Path.Combine(root, "www");
             Directory.CreateDirectory(Folder);
-            Directory.CreateDirectory(Path.Combine(Home, ".local", "share"));
             foreach (string file in Directory.GetFiles(Built).Where(f => !Path.GetFileName(f).StartsWith("xunit") && !Path.GetFileName(f).StartsWith("SolveRen.Tests")))
             {
                 File.Copy(file, Path.Combine(Folder, Path.GetFileName(file)));
